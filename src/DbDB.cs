@@ -12,11 +12,11 @@ namespace linq2dbLib
 	/// </summary>
 	public class DbDB : DataConnection
 	{
-		public ITable<AD>      Ads      { get { return GetTable<AD>(); } }
-		public ITable<Layout>  Layouts  { get { return GetTable<Layout>(); } }
-		public ITable<Le>      Les      { get { return GetTable<Le>(); } }
-		public ITable<Setting> Settings { get { return GetTable<Setting>(); } }
-		public ITable<Upgrade> Upgrades { get { return GetTable<Upgrade>(); } }
+		public ITable<AD>      Ads      { get { return this.GetTable<AD>(); } }
+		public ITable<Layout>  Layouts  { get { return this.GetTable<Layout>(); } }
+		public ITable<ClassReminder> Les { get { return this.GetTable<ClassReminder>(); } }
+		public ITable<Setting> Settings { get { return this.GetTable<Setting>(); } }
+		public ITable<Upgrade> Upgrades { get { return this.GetTable<Upgrade>(); } }
 
 		/// <summary>
 		/// Uses linq2db's default configuration; the named overload below picks a specific

@@ -9,7 +9,7 @@ namespace linq2dbLib
     /// </summary>
     public static class TableExtensions
     {
-        public static Advertisement Find(this ITable<Advertisement> table, long Id)
+        public static AD Find(this ITable<AD> table, long Id)
             => table.FirstOrDefault(t => t.Id == Id);
         public static Layout Find(this ITable<Layout> table, long Id)
             => table.FirstOrDefault(t => t.Id == Id);
